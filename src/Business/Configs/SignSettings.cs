@@ -1,0 +1,7 @@
+namespace GALREVAN.SignService.Business.Configs
+{
+	public class SignSettings
+	{
+		public string Provider { get; set; }
+	}
+}
